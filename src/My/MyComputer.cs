@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace CustomeMenuButtonControl.My
+{
+    [GeneratedCode("MyTemplate", "12.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal class MyComputer : Microsoft.VisualBasic.Devices.Computer
+    {
+        [DebuggerHidden()]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public MyComputer()
+        {
+        }
+    }
+}
