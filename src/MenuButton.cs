@@ -19,7 +19,7 @@ namespace CustomeMenuButtonControl
             btnStatus = 0;
 
             btnName = "Button Name";
-            btnImageValue = (Image)My.Resources.Resources.Dashboard_45;
+            btnImageValue = My.Resources.Resources.Dashboard_45;
             MenuNameFColor = Color.White;
             MenuNameBColor = Color.FromArgb(80, 80, 110);
             MenuImageBColor = Color.FromArgb(57, 56, 69);
